@@ -202,7 +202,7 @@ namespace Vibration
 			gBig.DrawLine(Pens.Red, x1, y2, x2, y2);
 			// Truncates Md toward zero to 6 decimals for the label, e.g. 1.23456789 becomes
 			// 1.234567.
-			temp = (int)Math.Round(Common.mdnow * 1000000.0) / 1000000.0;
+			temp = (int)(Common.mdnow * 1000000.0) / 1000000.0;
 			int x0 = (int)Math.Round(PictureBox1.Width * 2 / 3.0);
 			gBig.DrawString("Md = " + Conversions.ToString(temp), aFont, Brushes.Black, x1 + x0, y2 + 5);
 			y2 = (int)Math.Round(PictureBox1.Height / 2.0 + Common.mdnow * (PictureBox1.Height / 2.0 - 10.0) / Common.umax);
