@@ -118,6 +118,8 @@ namespace Vibration
 			{
 				ClickedButton();
 			}
+			gBig.Dispose();
+			gSmall.Dispose();
 		}
 		public void ClickedButton()
 		{
@@ -210,6 +212,8 @@ namespace Vibration
 			TimeHistory(Common.u, 832, Common.blackPen);
 			gSmall.Clear(Color.SkyBlue);
 			Magnification();
+			gBig.Dispose();
+			gSmall.Dispose();
 		}  //ClickedButtoin
 
 		private void TimeHistory(double[] v, int tlast, Pen qcolor)
@@ -227,6 +231,7 @@ namespace Vibration
 				xnow = xnext;
 				ynow = ynext;
 			}
+			g.Dispose();
 		}
 
 		private void Magnification()
@@ -268,6 +273,7 @@ namespace Vibration
 			g.DrawString("Md", aFont, Brushes.Black, xnow - 25, ynow + 20);
 			g.DrawString("O", aFont, Brushes.Black, xnow - 12, PictureBox2.Height - 27);
 			MagFactor(Common.blackPen);
+			g.Dispose();
 		} //Magnification
 		private void MagFactor(Pen qcolor)
 		{
@@ -289,6 +295,7 @@ namespace Vibration
 			xnext = xnow;
 			ynext = 0;
 			g.DrawLine(Pens.Red, xnow, ynow, xnext, ynext);
+			g.Dispose();
 		} //MagFactor
 		
 		
@@ -385,6 +392,7 @@ namespace Vibration
 			xnext = xnow;
 			ynext = 0;
 			g.DrawLine(Pens.Red, xnow, ynow, xnext, ynext);
+			g.Dispose();
 		} //TextBox2_TextChanged
 
 		private void PictureBox2_MouseDown(object sender, MouseEventArgs e)
@@ -411,6 +419,7 @@ namespace Vibration
 			ynext = 0;
 			g.DrawLine(Pens.Red, xnow, ynow, xnext, ynext);
 			MagFactor(Common.blackPen);
+			g.Dispose();
 		} //PictureBox2_MouseDown
 		
 		
@@ -448,12 +457,14 @@ namespace Vibration
 		{
 			Graphics gBig = PictureBox1.CreateGraphics();
 			TimeHistory(Common.uh, 832, Common.redPen);
+			gBig.Dispose();
 		} //_Button2_Click
 
 		private void Button3_Click(object sender, EventArgs e)
 		{
 			Graphics gBig = PictureBox1.CreateGraphics();
 			TimeHistory(Common.up, 832, Common.magentaPen);
+			gBig.Dispose();
 		}//_Button3_Click
 
 		private void CheckBox1_CheckedChanged(object sender, EventArgs e)
