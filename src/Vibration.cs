@@ -124,7 +124,7 @@ namespace Vibration
 		public void ClickedButton()
 		{
 			double temp;
-			int xhere = default(int), yhere = default(int);
+			int xhere, yhere;
 			Graphics gBig = PictureBox1.CreateGraphics();
 			Graphics gSmall = PictureBox2.CreateGraphics();
 			gBig.DrawString("O", aFont, Brushes.Black, 12, (float)(PictureBox1.Height / 2.0));
@@ -166,9 +166,7 @@ namespace Vibration
 			{
 				nu = 1;
 			}
-			int nTemp1 = 1;
-			int nTemp2 = nu;
-			for (int id = nTemp1; id <= nTemp2; id++)
+			for (int id = 1; id <= nu; id++)
 			{
 				int x = 27;
 				// Vertical scale: umax maps to 10 px below the top edge, so ticks at du*id above
@@ -551,9 +549,7 @@ namespace Vibration
 			LaTeXfile.WriteLine("\\path(0," + Conversions.ToString(0 - yl) + ")(0," + Conversions.ToString(yl) + ")");
 			LaTeXfile.WriteLine("\\path(0,0)(" + Conversions.ToString(xmax) + ",0)");
 			LaTeXfile.WriteLine("\\put(" + Conversions.ToString(-350) + "," + Conversions.ToString(-150) + "){O}");
-			int nTemp1 = 1;
-			int nTemp2 = nu;
-			for (i = nTemp1; i <= nTemp2; i++)
+			for (i = 1; i <= nu; i++)
 			{
 				x = 0;
 				// Ticks are scaled so umax maps to ymax. Any tick beyond ymax is skipped so labels
