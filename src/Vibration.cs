@@ -317,7 +317,7 @@ namespace Vibration
 			}
 			// This is the same resonance guard seen from the beta side. With p/omega within 0.001
 			// of 1, a beta near zero is raised to 0.001.
-			if (Math.Abs(Conversion.Val(TextBox1.Text)) < 0.001 & Math.Abs(Common.p - 1.0) <= 0.001)
+			if (Math.Abs(Conversion.Val(TextBox1.Text)) < 0.001 && Math.Abs(Common.p - 1.0) <= 0.001)
 			{
 				TextBox1.Text = "0.001";
 				Common.PlaySystemSound();
@@ -362,7 +362,7 @@ namespace Vibration
 			// Zero damping at a frequency ratio of exactly 1 is resonance, where the response has
 			// no finite steady amplitude. The ratio is nudged to 0.999 or 1.001, keeping the side
 			// the user typed.
-			if (Math.Abs(Common.beta) <= 0.001 & Math.Abs(Conversion.Val(TextBox2.Text) - 1.0) < 0.001)
+			if (Math.Abs(Common.beta) <= 0.001 && Math.Abs(Conversion.Val(TextBox2.Text) - 1.0) < 0.001)
 			{
 				if (Conversion.Val(TextBox2.Text) > 1.0)
 				{
