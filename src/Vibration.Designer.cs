@@ -21,22 +21,22 @@ namespace Vibration {
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set {
-                System.Windows.Forms.MouseEventHandler MouseMoveEventHandler = new System.Windows.Forms.MouseEventHandler(this.Button1_MouseMove);
-                System.EventHandler MouseLeaveEventHandler = new System.EventHandler(this.Button1_MouseLeave);
-                System.EventHandler MouseHoverEventHandler = new System.EventHandler(this.Button1_MouseHover);
-                System.EventHandler ButtonUStClickEventHandler = new System.EventHandler(this.Button1_Click);
+                System.Windows.Forms.MouseEventHandler Button1MouseMoveEventHandler = new System.Windows.Forms.MouseEventHandler(this.Button1_MouseMove);
+                System.EventHandler Button1MouseLeaveEventHandler = new System.EventHandler(this.Button1_MouseLeave);
+                System.EventHandler Button1MouseHoverEventHandler = new System.EventHandler(this.Button1_MouseHover);
+                System.EventHandler Button1ClickEventHandler = new System.EventHandler(this.Button1_Click);
                 if ((this._Button1 != null)) {
-                    this._Button1.MouseMove -= MouseMoveEventHandler;
-                    this._Button1.MouseLeave -= MouseLeaveEventHandler;
-                    this._Button1.MouseHover -= MouseHoverEventHandler;
-                    this._Button1.Click -= ButtonUStClickEventHandler;
+                    this._Button1.MouseMove -= Button1MouseMoveEventHandler;
+                    this._Button1.MouseLeave -= Button1MouseLeaveEventHandler;
+                    this._Button1.MouseHover -= Button1MouseHoverEventHandler;
+                    this._Button1.Click -= Button1ClickEventHandler;
                 }
                 this._Button1 = value;
                 if ((this._Button1 != null)) {
-                    this._Button1.MouseMove += MouseMoveEventHandler;
-                    this._Button1.MouseLeave += MouseLeaveEventHandler;
-                    this._Button1.MouseHover += MouseHoverEventHandler;
-                    this._Button1.Click += ButtonUStClickEventHandler;
+                    this._Button1.MouseMove += Button1MouseMoveEventHandler;
+                    this._Button1.MouseLeave += Button1MouseLeaveEventHandler;
+                    this._Button1.MouseHover += Button1MouseHoverEventHandler;
+                    this._Button1.Click += Button1ClickEventHandler;
                 }
             }
         }
@@ -47,13 +47,13 @@ namespace Vibration {
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set {
-                System.EventHandler TextBox1TextChanged = new System.EventHandler(this.TextBox1_TextChanged);
+                System.EventHandler TextBox1TextChangedEventHandler = new System.EventHandler(this.TextBox1_TextChanged);
                 if ((this._TextBox1 != null)) {
-                    this._TextBox1.TextChanged -= TextBox1TextChanged;
+                    this._TextBox1.TextChanged -= TextBox1TextChangedEventHandler;
                 }
                 this._TextBox1 = value;
                 if ((this._TextBox1 != null)) {
-                    this._TextBox1.TextChanged += TextBox1TextChanged;
+                    this._TextBox1.TextChanged += TextBox1TextChangedEventHandler;
                 }
             }
         }
@@ -64,13 +64,13 @@ namespace Vibration {
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set {
-                System.EventHandler TextBox2TextChanged = new System.EventHandler(this.TextBox2_TextChanged);
+                System.EventHandler TextBox2TextChangedEventHandler = new System.EventHandler(this.TextBox2_TextChanged);
                 if ((this._TextBox2 != null)) {
-                    this._TextBox2.TextChanged -= TextBox2TextChanged;
+                    this._TextBox2.TextChanged -= TextBox2TextChangedEventHandler;
                 }
                 this._TextBox2 = value;
                 if ((this._TextBox2 != null)) {
-                    this._TextBox2.TextChanged += TextBox2TextChanged;
+                    this._TextBox2.TextChanged += TextBox2TextChangedEventHandler;
                 }
             }
         }
@@ -384,13 +384,13 @@ namespace Vibration {
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set {
-                System.Windows.Forms.PopupEventHandler PopupEventHandler = new System.Windows.Forms.PopupEventHandler(this.ToolTip1_Popup);
+                System.Windows.Forms.PopupEventHandler ToolTip1PopupEventHandler = new System.Windows.Forms.PopupEventHandler(this.ToolTip1_Popup);
                 if ((this._ToolTip1 != null)) {
-                    this._ToolTip1.Popup -= PopupEventHandler;
+                    this._ToolTip1.Popup -= ToolTip1PopupEventHandler;
                 }
                 this._ToolTip1 = value;
                 if ((this._ToolTip1 != null)) {
-                    this._ToolTip1.Popup += PopupEventHandler;
+                    this._ToolTip1.Popup += ToolTip1PopupEventHandler;
                 }
             }
         }
