@@ -212,7 +212,7 @@ namespace Vibration
 			Magnification();
 			gBig.Dispose();
 			gSmall.Dispose();
-		}  //ClickedButtoin
+		}  //ClickedButton
 
 		private void TimeHistory(double[] v, int tlast, Pen qcolor)
 		{
@@ -323,7 +323,7 @@ namespace Vibration
 				Common.PlaySystemSound();
 			}
 			Common.beta = Conversion.Val(TextBox1.Text);
-		}  // _TextBox1_TextChanged
+		}  // TextBox1_TextChanged
 
 		private void Button6_Click(object sender, EventArgs e)
 		{
@@ -346,7 +346,7 @@ namespace Vibration
 			TextBox1.Text = Conversions.ToString(temp);
 			Common.Magmag();
 			MagFactor(Common.blackPen);
-		} //Button 5 Click
+		} //Button5_Click
 
 		private void TextBox2_TextChanged(object sender, EventArgs e)
 		{
@@ -432,7 +432,7 @@ namespace Vibration
 			}
 			Label11.Visible = true;
 
-		} //_Button1_MouseHover
+		} //Button1_MouseHover
 
 		private void Button1_MouseLeave(object sender, EventArgs e)
 		{
@@ -440,7 +440,7 @@ namespace Vibration
 			{
 				Label11.Visible = false;
 			}
-		} //_Button1_MouseLeave
+		} //Button1_MouseLeave
 
 		private void Button1_MouseMove(object sender, MouseEventArgs e)
 		{
@@ -456,14 +456,14 @@ namespace Vibration
 			Graphics gBig = PictureBox1.CreateGraphics();
 			TimeHistory(Common.uh, 832, Common.redPen);
 			gBig.Dispose();
-		} //_Button2_Click
+		} //Button2_Click
 
 		private void Button3_Click(object sender, EventArgs e)
 		{
 			Graphics gBig = PictureBox1.CreateGraphics();
 			TimeHistory(Common.up, 832, Common.magentaPen);
 			gBig.Dispose();
-		}//_Button3_Click
+		}//Button3_Click
 
 		private void CheckBox1_CheckedChanged(object sender, EventArgs e)
 		{
@@ -481,7 +481,7 @@ namespace Vibration
 		{
 			My.MyProject.Forms.VibHelp.Show();
 			
-		} // _Button4_Click
+		} // Button4_Click
 
 		bool CanOutput;
 		int iCanOutput;
